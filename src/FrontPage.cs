@@ -1100,7 +1100,7 @@ namespace FamilyTree
                             else
                             {
                                 // Passes run from the longest ID length down. An ID that gets a
-                                // character prepended becomes one character longer, and that
+                                // character inserted becomes one character longer, and that
                                 // length has already been visited, so no ID is rewritten twice.
                                 // Running the lengths in ascending order would revisit the
                                 // lengthened IDs in the next pass.
@@ -1115,11 +1115,10 @@ namespace FamilyTree
                                         // rewritten. Only strictly longer IDs under it are.
                                         if (myTree.people[j].ID.Length == i && (myTree.people[j].ID).Substring(0, strInsertPerson.Length) == strInsertPerson)
                                         {
-                                            // The gender character is prepended, not inserted
-                                            // after the prefix. With insertion point "01", type
-                                            // "1" and an existing ID "0110", the ID becomes
-                                            // "10110".
-                                            p2.ID = strGenderType + p2.ID;
+                                            // The gender character is inserted after the
+                                            // prefix. With insertion point "01", type "1" and an
+                                            // existing ID "0110", the ID becomes "01110".
+                                            p2.ID = strInsertPerson + strGenderType + p2.ID.Substring(strInsertPerson.Length);
                                         }
                                         // Every person, matched or not, is handed to
                                         // newTree.setPerson on every pass. With iMaxLength 4 and
