@@ -19,6 +19,8 @@ namespace FamilyTree
         public FrontPage()
         {
 
+            // The layout was made in Segoe UI 9 pt (AutoScaleDimensions 7F, 15F); without it net48 shrinks the form.
+            Font = new Font("Segoe UI", 9F);
             InitializeComponent();
         }
 

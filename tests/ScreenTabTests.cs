@@ -98,6 +98,7 @@ namespace FamilyTree.Tests
             using (FormDriver driver = new FormDriver(family))
             {
                 string[] shown = null;
+                int height = 0;
                 driver.Press("button00", dialog: form =>
                 {
                     shown = new[] { "labelPersonNode", "textBoxFirstName", "textBoxLastName" }.Select(n => form.Controls.Find(n, true)[0].Text).ToArray();
@@ -108,9 +109,11 @@ namespace FamilyTree.Tests
                         form.Controls.Find(boxes[i], true)[0].Text = values[i];
                     }
                     ((CheckBox)form.Controls.Find("checkBoxLiving", true)[0]).Checked = true;
+                    height = form.Controls.Find("buttonUpdate", true)[0].Height;
                     ((Button)form.Controls.Find("buttonUpdate", true)[0]).PerformClick();
                 });
                 Assert.Equal(new[] { "00", "Bob", "Ash" }, shown);
+                Assert.Equal(23, height);
                 Person bob = driver.Page.myTree.people.Single(p => p.ID == "00");
                 Assert.Equal(new object[] { true, "Rob", "Oak", "1901", "Bath", "1980", "Kent" }, FormDriver.Fields(bob));
                 Assert.Equal("Rob Oak", driver.Text("button00"));

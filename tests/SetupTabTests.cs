@@ -20,6 +20,7 @@ namespace FamilyTree.Tests
                 Assert.Equal(new object[] { false, "Bob", "Smith", "1920", "Leeds", "1990", "Hull" }, FormDriver.Fields(bob));
                 Assert.Equal("Ann Smith", driver.Text("button0"));
                 Assert.Equal("Bob Smith", driver.Text("button00"));
+                Assert.Equal(23, driver.Find<Button>("button0").Height);
             }
         }
 
