@@ -159,6 +159,7 @@ namespace FamilyTree
                     setRegistryKeyValue(ref RootKey, "FamilyTreePersonToDelete", textBoxDeletePerson.Text.Trim());
                     setRegistryKeyValue(ref RootKey, "FamilyTreeFirstNameToInsert", textBoxFirstNameToInsert.Text.Trim());
                     setRegistryKeyValue(ref RootKey, "FamilyTreeLastNameToInsert", textBoxLastNameToInsert.Text.Trim());
+                    RootKey.Close();
                 }
                
             }
@@ -199,31 +200,34 @@ namespace FamilyTree
             strPath = Path.Combine(strPath, strPath1);
             if (File.Exists(strPath))
             {
-                tr = new StreamReader(strPath);
-                if (tr != null)
+                // The reader is disposed even when a line throws, so the file is not left open.
+                using (tr = new StreamReader(strPath))
                 {
-                    string strLine = "";
-                    char[] charSeparators = new char[] { '|' };
-                    do
+                    if (tr != null)
                     {
-                        strLine = tr.ReadLine();
-                        // Blank lines are skipped. So is the null returned at end of stream, which
-                        // makes an empty file load as an empty tree.
-                        if (!string.IsNullOrWhiteSpace(strLine))
+                        string strLine = "";
+                        char[] charSeparators = new char[] { '|' };
+                        do
                         {
-                            string[] astrPersonDetails = strLine.Split(charSeparators);
-                            // Field order must match backUpTreeToTextFile: ID, living, first name,
-                            // last name, birth date, birth place, death date, death place. A line
-                            // with fewer than eight fields, or a living value Convert.ToBoolean
-                            // cannot parse, throws to the caller's catch. A '|' inside any field
-                            // shifts every later field.
-                            Person person = new(astrPersonDetails[0], Convert.ToBoolean(astrPersonDetails[1]), astrPersonDetails[2], astrPersonDetails[3], astrPersonDetails[4], astrPersonDetails[5], astrPersonDetails[6], astrPersonDetails[7]);
-                            myTree.setPerson(person);
+                            strLine = tr.ReadLine();
+                            // Blank lines are skipped. So is the null returned at end of stream, which
+                            // makes an empty file load as an empty tree.
+                            if (!string.IsNullOrWhiteSpace(strLine))
+                            {
+                                string[] astrPersonDetails = strLine.Split(charSeparators);
+                                // Field order must match backUpTreeToTextFile: ID, living, first name,
+                                // last name, birth date, birth place, death date, death place. A line
+                                // with fewer than eight fields, or a living value Convert.ToBoolean
+                                // cannot parse, throws to the caller's catch. A '|' inside any field
+                                // shifts every later field.
+                                Person person = new(astrPersonDetails[0], Convert.ToBoolean(astrPersonDetails[1]), astrPersonDetails[2], astrPersonDetails[3], astrPersonDetails[4], astrPersonDetails[5], astrPersonDetails[6], astrPersonDetails[7]);
+                                myTree.setPerson(person);
+                            }
                         }
+                        while (!tr.EndOfStream);
+                        tr.Close();
+                        bAns = true;
                     }
-                    while (!tr.EndOfStream);
-                    tr.Close();
-                    bAns = true;
                 }
             }
             return bAns;
@@ -275,6 +279,7 @@ namespace FamilyTree
                     textBoxDeletePerson.Text = getRegistryKeyValue(RootKey, @"FamilyTreePersonToDelete");
                     textBoxFirstNameToInsert.Text = getRegistryKeyValue(RootKey, @"FamilyTreeFirstNameToInsert");
                     textBoxLastNameToInsert.Text = getRegistryKeyValue(RootKey, @"FamilyTreeLastNameToInsert");
+                    RootKey.Close();
                 }
                 // A fresh tree must exist before loadTreeFile, which adds to myTree.
                 myTree = new Tree();
@@ -971,18 +976,23 @@ namespace FamilyTree
                     {
                         panelScreen.DrawToBitmap(bmp, new Rectangle(0, 0, panelScreen.Width, panelScreen.Height));
                         // The extension is compared exactly and is case-sensitive. Only ".png",
-                        // ".jpg" and ".bmp" select a format, and any other type saves no image.
+                        // ".jpg" and ".bmp" select a format; any other type saves no image and is
+                        // reported through the catch below instead of "File Created.".
                         if (strType == ".png")
                         {
                             bmp.Save(strPath, System.Drawing.Imaging.ImageFormat.Png);
                         }
-                        if (strType == ".jpg")
+                        else if (strType == ".jpg")
                         {
                             bmp.Save(strPath, System.Drawing.Imaging.ImageFormat.Jpeg);
                         }
-                        if (strType == ".bmp")
+                        else if (strType == ".bmp")
                         {
                             bmp.Save(strPath, System.Drawing.Imaging.ImageFormat.Bmp);
+                        }
+                        else
+                        {
+                            throw new ArgumentException("only '.png', '.jpg' or '.bmp' is acceptable as the print file type.");
                         }
                     }
                     MessageBox.Show("File Created.");
