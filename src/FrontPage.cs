@@ -486,37 +486,37 @@ namespace FamilyTree
             // insert targets the person last clicked.
             textBoxDeletePerson.Text = personID;
             textBoxInsertPerson.Text = personID;
-            using (updatePerson q = new updatePerson())
+            using (updatePerson dialog = new updatePerson())
             { 
-                q.InitiallabelPersonNodeValue = personID;
+                dialog.InitiallabelPersonNodeValue = personID;
                 person = new Person();
                 person.ID = personID;
                 myTree.getPerson(personID, ref person);
-                q.InitialtextBoxFirstNameValue = person.firstName;
-                q.InitialtextBoxLastNameValue = person.lastName;
-                q.InitialtextBoxBirthDateValue = person.birthDate;
-                q.InitialtextBoxBirthPlaceValue = person.birthPlace;
-                q.InitialtextBoxDeathDateValue = person.deathDate;
-                q.InitialtextBoxDeathPlaceValue = person.deathPlace;
-                q.InitialcheckBoxLivingValue = person.living;
+                dialog.InitialtextBoxFirstNameValue = person.firstName;
+                dialog.InitialtextBoxLastNameValue = person.lastName;
+                dialog.InitialtextBoxBirthDateValue = person.birthDate;
+                dialog.InitialtextBoxBirthPlaceValue = person.birthPlace;
+                dialog.InitialtextBoxDeathDateValue = person.deathDate;
+                dialog.InitialtextBoxDeathPlaceValue = person.deathPlace;
+                dialog.InitialcheckBoxLivingValue = person.living;
                 // Changes reach the tree only when the dialog returns OK.
-                if (q.ShowDialog() == DialogResult.OK)
+                if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     Person person2 = new Person();
                     person2.ID = personID;
                     // The person is fetched again rather than reusing the earlier copy, so the
                     // stored record is updated with the dialog's values under the same ID.
                     myTree.getPerson(personID, ref person2);
-                    person2.firstName = q.firstNameValue;
-                    person2.lastName = q.lastNameValue;
-                    person2.birthDate = q.birthDateValue;
-                    person2.birthPlace= q.birthPlaceValue;
-                    person2.deathDate = q.deathDateValue;
-                    person2.deathPlace = q.deathPlaceValue;
-                    person2.living= q.livingValue;
+                    person2.firstName = dialog.firstNameValue;
+                    person2.lastName = dialog.lastNameValue;
+                    person2.birthDate = dialog.birthDateValue;
+                    person2.birthPlace= dialog.birthPlaceValue;
+                    person2.deathDate = dialog.deathDateValue;
+                    person2.deathPlace = dialog.deathPlaceValue;
+                    person2.living= dialog.livingValue;
                     myTree.setPerson(person2);
-                    firstName = q.firstNameValue;
-                    lastName = q.lastNameValue;
+                    firstName = dialog.firstNameValue;
+                    lastName = dialog.lastNameValue;
                 }
                 else
                 {
