@@ -173,12 +173,12 @@ namespace FamilyTree
         /// A missing value reads as "", so a first run, with no values stored yet, fills the
         /// controls with blanks.
         /// </summary>
-        private string getRegistryKeyValue(RegistryKey key, string value)
+        private string getRegistryKeyValue(RegistryKey key, string term)
         {
             string strAns = "";
-            if (key.GetValue(value) != null)
+            if (key.GetValue(term) != null)
             {
-                strAns = key.GetValue(value).ToString().Trim();
+                strAns = key.GetValue(term).ToString().Trim();
             }
             else
             {
