@@ -47,9 +47,8 @@ namespace FamilyTree
         private bool backUpTreeToTextFile(string archiveDirectory)
         {
             bool bAns = false;
-            string strPath1 = archiveDirectory;
             string strPath2 = textBoxTreeName.Text.Trim() + ".txt";
-            string strPath = Path.Combine(strPath1, strPath2);
+            string strPath = Path.Combine(archiveDirectory, strPath2);
             StreamWriter tw = null;
             // The file is truncated, not appended to, so each save replaces the whole previous
             // tree.
@@ -1184,9 +1183,8 @@ namespace FamilyTree
                 // empty tree, never the previous one.
                 myTree = new Tree();
                 string strArchiveDirectory = textBoxArchiveDirectory.Text.Trim();
-                string strPath1 = strArchiveDirectory;
                 string strPath2 = textBoxTreeName.Text.Trim() + ".txt";
-                string strPath = Path.Combine(strPath1, strPath2);
+                string strPath = Path.Combine(strArchiveDirectory, strPath2);
                 if (File.Exists(strPath))
                 {
                     bool bContinue = false;
