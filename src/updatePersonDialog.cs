@@ -67,7 +67,7 @@ namespace FamilyTree
         /// </summary>
         public void addUpdatedDetailsToTree(String ID, ref Tree people)
         { 
-            Person p = new Person(); ;
+            Person p = new Person();
             people.getPerson(ID, ref p); //retrieve person using Key: ID
             p.firstName=this.firstNameValue; //change details
             people.setPerson(p); //replace person in Tree using Key: ID
